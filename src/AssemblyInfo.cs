@@ -1,0 +1,5 @@
+using System.Reflection;
+using Autodesk.InventorBuilder;
+
+[assembly: AssemblyVersion(VersionInfo.AssemblyVersion)]
+[assembly: AssemblyFileVersion(VersionInfo.AssemblyVersion)]
