@@ -90,13 +90,18 @@ namespace Autodesk.Inventor.UIModel.PropertyPanel.NotchCmd
 
                         UIM.UIMItem item = null;
 
-                        // Only one item is collapsed, the left box's when it exists. The right
-                        // box's item is collapsed only when the left control is null.
+                        // Both default boxes' items are collapsed, the left box's first.
                         if (RVEC_Notch_Offset_Default_Left != null)
                         {
                             item = RVEC_Notch_Offset_Default_Left.DataContext as UIM.UIMItem;
                         }
-                        else if (RVEC_Notch_Offset_Default_Right != null)
+
+                        if (item != null)
+                        {
+                            item.Visibility = Visibility.Collapsed;
+                        }
+
+                        if (RVEC_Notch_Offset_Default_Right != null)
                         {
                             item = RVEC_Notch_Offset_Default_Right.DataContext as UIM.UIMItem;
                         }
