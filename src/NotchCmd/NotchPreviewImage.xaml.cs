@@ -12,8 +12,8 @@ namespace Autodesk.Inventor.UIModel.PropertyPanel.NotchCmd
     /// </summary>
     public partial class NotchPreviewImage : UserControl
     {
-        private bool isRvec1OrRvec2Current = true;
-        private bool isRvec1OrRvec2Old = true;
+        private bool isDefaultLeftOrRightCurrent = true;
+        private bool isDefaultLeftOrRightOld = true;
 
         public NotchPreviewImage()
         {
@@ -79,13 +79,13 @@ namespace Autodesk.Inventor.UIModel.PropertyPanel.NotchCmd
             {
                 // True when the flange box is not visible. The comparison with the old value acts
                 // only on a change, so repeated events do nothing.
-                isRvec1OrRvec2Current = senderControl.Visibility != Visibility.Visible;
+                isDefaultLeftOrRightCurrent = senderControl.Visibility != Visibility.Visible;
 
-                if (isRvec1OrRvec2Old != isRvec1OrRvec2Current)
+                if (isDefaultLeftOrRightOld != isDefaultLeftOrRightCurrent)
                 {
-                    isRvec1OrRvec2Old = isRvec1OrRvec2Current;
+                    isDefaultLeftOrRightOld = isDefaultLeftOrRightCurrent;
 
-                    if (!isRvec1OrRvec2Current)
+                    if (!isDefaultLeftOrRightCurrent)
                     {
 
                         UIM.UIMItem item = null;
@@ -122,7 +122,7 @@ namespace Autodesk.Inventor.UIModel.PropertyPanel.NotchCmd
             {
                 // The current flag is set by flange events. A default box therefore mirrors the
                 // flange state, not its own visibility.
-                senderUiItem.Visibility = isRvec1OrRvec2Current ? Visibility.Visible : Visibility.Collapsed;
+                senderUiItem.Visibility = isDefaultLeftOrRightCurrent ? Visibility.Visible : Visibility.Collapsed;
             }
             else
             {
