@@ -5,7 +5,7 @@ using System.Windows.Input;
 namespace Autodesk.Inventor.UIModel.PropertyPanel.FaceCutCmd
 {
     /// <summary>
-    /// Interaction logic for FacecutPreviewImage.xaml
+    /// Interaction logic for FaceCutPreviewImage.xaml
     /// </summary>
     public partial class FaceCutPreviewImage : UserControl
     {
